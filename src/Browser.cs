@@ -115,8 +115,14 @@ namespace Rank_Tracker
                 return 0;
         }
 
+        /// <summary>
+        /// Brings the waiting search forward by Seconds; the webBrowser turns a delay of zero or
+        /// less into 1 ms.
+        /// </summary>
         public void RescheduleBrowsing(int Seconds)
         {
+            if (packBrowser != null)
+                packBrowser.Delay = packBrowser.Delay - Seconds;
         }
 
         private void getResults()

@@ -310,9 +310,9 @@ namespace Rank_Tracker
             cltc.Add(new Country("Belgium", "http://www.google.be/"));
             cltc.Add(new Country("Poland", "http://www.google.pl/"));
 
-            cmbSites.DataSource = cltc;
             cmbSites.DisplayMember = "NameUrl";
             cmbSites.ValueMember = "Url";
+            cmbSites.DataSource = cltc;
         }
 
         

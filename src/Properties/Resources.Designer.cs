@@ -1,0 +1,57 @@
+namespace Rank_Tracker.Properties
+{
+    /// <summary>
+    /// A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    internal class Resources
+    {
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        internal Resources()
+        {
+        }
+
+        /// <summary>
+        /// Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        internal static global::System.Resources.ResourceManager ResourceManager
+        {
+            get
+            {
+                if (object.ReferenceEquals(resourceMan, null))
+                {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Rank_Tracker.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+
+        /// <summary>
+        /// Overrides the current thread's CurrentUICulture property for all
+        /// resource lookups using this strongly typed resource class.
+        /// </summary>
+        internal static global::System.Globalization.CultureInfo Culture
+        {
+            get { return resourceCulture; }
+            set { resourceCulture = value; }
+        }
+
+        internal static System.Drawing.Bitmap Next_icon
+        {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Next_icon", resourceCulture))); }
+        }
+
+        internal static System.Drawing.Bitmap Step_Forward_Hot_icon
+        {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Step_Forward_Hot_icon", resourceCulture))); }
+        }
+
+        internal static System.Drawing.Bitmap StepBackward_Hot_icon
+        {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("StepBackward_Hot_icon", resourceCulture))); }
+        }
+    }
+}
