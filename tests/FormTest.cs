@@ -26,7 +26,9 @@ namespace Rank_Tracker.Tests
 
         public void Dispose()
         {
+            form.Close();
             form.Dispose();
+            Application.DoEvents();
         }
 
         protected T Field<T>(string name)

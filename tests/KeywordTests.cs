@@ -67,22 +67,22 @@ namespace Rank_Tracker.Tests
             Assert.Equal("( 0 )", count.Text);
         }
 
+        bool WarningCheckedAtTheNextStart()
+        {
+            FrmMain next = new FrmMain();
+            next.Show();
+            bool isChecked = ((CheckBox)next.Controls.Find("chkWarning", true)[0]).Checked;
+            next.Close();
+            return isChecked;
+        }
+
         [Fact]
         public void DontShowWarningHoldsAtTheNextStart()
         {
             Field<CheckBox>("chkWarning").Checked = true;
-            using (FrmMain next = new FrmMain())
-            {
-                next.Show();
-                Assert.True(((CheckBox)next.Controls.Find("chkWarning", true)[0]).Checked);
-            }
-
+            Assert.True(WarningCheckedAtTheNextStart());
             Field<CheckBox>("chkWarning").Checked = false;
-            using (FrmMain next = new FrmMain())
-            {
-                next.Show();
-                Assert.False(((CheckBox)next.Controls.Find("chkWarning", true)[0]).Checked);
-            }
+            Assert.False(WarningCheckedAtTheNextStart());
         }
     }
 }
