@@ -47,7 +47,8 @@ namespace Rank_Tracker.Tests
             Assert.True(WaitFor(() => !Busy));
             Assert.Equal(new[] { "plumber dublin=3", "dentist dublin=2", "florist dublin=0" }, Rows());
 
-            SelectCountry("United Kingdom   ( google.co.uk )");
+            // The United States entry is google.com/ncr; its searches go to google.com itself.
+            SelectCountry("United States   ( google.com )");
             Click("btnGetRanks");
             Assert.True(WaitFor(() => !Busy));
             Assert.Equal(new[] { "plumber dublin=1", "dentist dublin=0", "florist dublin=1" }, Rows());
