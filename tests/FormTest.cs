@@ -69,7 +69,7 @@ namespace Rank_Tracker.Tests
             timer.Tick += delegate
             {
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null || caption != null)
+                if (dialog == null)
                     return;
                 timer.Stop();
                 caption = dialog.Text;
