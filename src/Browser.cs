@@ -71,7 +71,9 @@ namespace Rank_Tracker
         {
             bool isLastPage = false;            
 
-            // Each call replaces the earlier browser; its timer and page are not stopped here.
+            // Each call replaces the earlier browser, which is stopped first.
+            if (packBrowser != null)
+                StopAll();
             packBrowser = new webBrowser(isLastPage, pageNum, keyword, delay, url, CID, RecodPerPage);
             packBrowser.ContentsReceived += new webBrowser.DocumentEvents(packBrowser_ContentsReceived);            
         }
@@ -166,6 +168,7 @@ namespace Rank_Tracker
         {
             if (packBrowser != null)
             {
+                StopAll();
                 packBrowser = null;
             }
             

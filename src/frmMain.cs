@@ -140,8 +140,11 @@ namespace Rank_Tracker
             if (site == "http://www.google.com/ncr")
                 site = "http://www.google.com/";
 
-            // Replaces any previous list, so the Browser objects from an earlier run are no longer
-            // tracked here.
+            // Replaces any previous list; the Browser objects of a run still going are stopped
+            // first, so they report nothing into this one.
+            if (browsers != null)
+                foreach (Browser b in browsers)
+                    b.StopAll();
             browsers = new List<Browser>();
 
             // count is reused as the index for the delay schedule, then reset to zero so it can
@@ -174,7 +177,7 @@ namespace Rank_Tracker
                 browsers[lstNo].ResultsRecieved += FrmMain_ResultsRecieved;
 
                 
-                res = site + "search?q=" + (str).Replace(" ", "+") + "&num=" + 10 + "&hl=en&btnG=Search";
+                res = site + "search?q=" + System.Net.WebUtility.UrlEncode(str) + "&num=" + 10 + "&hl=en&btnG=Search";
                 // Keywords are spaced courtesyDelay seconds apart, with a random offset in [-1,
                 // 1). With courtesyDelay = 1, the third keyword (count = 2) starts somewhere in
                 // [1, 3) seconds, and the first can receive a negative delay.
@@ -451,7 +454,7 @@ namespace Rank_Tracker
 
         /// <summary>
         /// Writes one line per grid entry as "keyword,pack". Values are not quoted, so a comma
-        /// inside a keyword shifts the columns. The header names four columns.
+        /// inside a keyword shifts the columns.
         /// </summary>
         private void Grid_SaveCSV()
         {
@@ -468,7 +471,7 @@ namespace Rank_Tracker
                 // leaves the handle to the finaliser.
                 StreamWriter sw = new StreamWriter(path);
                 sw.WriteLine("Keyword,"
-                                 + "Rank," + "Map Count,Page 1?");
+                                 + "Map Count");
                 for (int i = 0; i < grdList.Count; i++)
                 {
                     sw.WriteLine(grdList[i].Keyword + "," + grdList[i].Pack);
@@ -981,9 +984,10 @@ namespace Rank_Tracker
                 foreach (string temp in Temps)
                 {
                     // Removes every occurrence, not only at the ends. With prefix "best", the line
-                    // "best plumber best deals" becomes "plumberdeals". An empty prefix box
-                    // removes every single space.
-                    txtKeywords.Text = txtKeywords.Text + temp.Replace(txtPrefix.Text + " ", "").Replace(" " + txtSuffix.Text, "") + "\r\n";
+                    // "best plumber best deals" becomes "plumber deals". An empty box removes
+                    // nothing.
+                    string line = (txtPrefix.Text.Length > 0) ? temp.Replace(txtPrefix.Text + " ", "") : temp;
+                    txtKeywords.Text = txtKeywords.Text + ((txtSuffix.Text.Length > 0) ? line.Replace(" " + txtSuffix.Text, "") : line) + "\r\n";
                 }
             }
             catch (Exception ex)

@@ -67,7 +67,10 @@ namespace Rank_Tracker
                 br.Stop();
                 br.Stop();
                 br.Stop();
+                br.Dispose();
                 br = null;
+                browser = null;
+                working = false;
             }
         }
 
@@ -163,6 +166,8 @@ namespace Rank_Tracker
             int rank = 0;
 
             string contents = this.contents;
+            // The contents are lower-cased when received, so the identifier is too.
+            string cid = this.cid.ToLower();
 
             if (contents.Contains(cid))
             {
@@ -180,7 +185,7 @@ namespace Rank_Tracker
                     {
                         string[] stringsplit;
 
-                        stringsplit = System.Text.RegularExpressions.Regex.Split(contents, "<li.*class=g.*>");
+                        stringsplit = System.Text.RegularExpressions.Regex.Split(contents, "<li[^>]*class=g[^>]*>");
                         
                         for (int i = 0; i < stringsplit.Length; i++)
                         {
@@ -250,9 +255,9 @@ namespace Rank_Tracker
             {
                 if (timer != null)
                 {
-                    // Integer division drops the fraction, so a 2500 ms interval reads back as 2
+                    // Decimal division keeps the fraction, so a 2500 ms interval reads back as 2.5
                     // seconds.
-                    return (timer.Interval == 0) ? 0 : timer.Interval / 1000;
+                    return (timer.Interval == 0) ? 0 : timer.Interval / 1000m;
                 }
                 else
                 {

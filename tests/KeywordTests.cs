@@ -26,6 +26,12 @@ namespace Rank_Tracker.Tests
             Click("btnRemoveSuffix");
             Assert.Equal("plumber\r\ndentist\r\n", keywords.Text);
 
+            // An empty prefix box leaves the spaces inside each keyword.
+            keywords.Text = "emergency plumber dublin";
+            Field<TextBox>("txtPrefix").Text = "";
+            Click("btnRemoveSuffix");
+            Assert.Equal("emergency plumber\r\n", keywords.Text);
+
             typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(keywords, new object[] { new KeyEventArgs(Keys.Control | Keys.A) });
             Assert.Equal(keywords.Text, keywords.SelectedText);

@@ -38,20 +38,20 @@ namespace Rank_Tracker.Tests
         public void GetPacksCountsTheMarkersForEachKeywordOnTheChosenDomain()
         {
             Field<CheckBox>("chkWarning").Checked = true;
-            AddKeywords("plumber dublin", "dentist dublin", "florist dublin");
+            AddKeywords("plumber dublin", "dentist dublin", "florist dublin", "plumber & heating dublin");
             SelectCountry("Ireland   ( google.ie )");
 
             Click("btnGetRanks");
             Assert.True(Busy);
-            Assert.Equal("00:00:06", Field<Label>("lblTimeEstimated").Text);
+            Assert.Equal("00:00:08", Field<Label>("lblTimeEstimated").Text);
             Assert.True(WaitFor(() => !Busy));
-            Assert.Equal(new[] { "plumber dublin=3", "dentist dublin=2", "florist dublin=0" }, Rows());
+            Assert.Equal(new[] { "plumber dublin=3", "dentist dublin=2", "florist dublin=0", "plumber & heating dublin=3" }, Rows());
 
             // The United States entry is google.com/ncr; its searches go to google.com itself.
             SelectCountry("United States   ( google.com )");
             Click("btnGetRanks");
             Assert.True(WaitFor(() => !Busy));
-            Assert.Equal(new[] { "plumber dublin=1", "dentist dublin=0", "florist dublin=1" }, Rows());
+            Assert.Equal(new[] { "plumber dublin=1", "dentist dublin=0", "florist dublin=1", "plumber & heating dublin=1" }, Rows());
         }
 
         [Fact]
@@ -113,7 +113,7 @@ namespace Rank_Tracker.Tests
                 Controls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 Press("Save")(dialog);
             });
-            Assert.Equal(new[] { "Keyword,Rank,Map Count,Page 1?", "plumber dublin,3", "dentist dublin,2" }, File.ReadAllLines(path));
+            Assert.Equal(new[] { "Keyword,Map Count", "plumber dublin,3", "dentist dublin,2" }, File.ReadAllLines(path));
         }
     }
 }
