@@ -181,7 +181,7 @@ namespace Rank_Tracker
             this.btnGo.Size = new System.Drawing.Size(44, 39);
             this.btnGo.TabIndex = 2;
             this.btnGo.UseVisualStyleBackColor = true;
-            this.btnGo.Click += new System.EventHandler(this.button1_Click);
+            this.btnGo.Click += new System.EventHandler(this.btnGo_Click);
             // 
             // cmbSites
             // 
@@ -236,7 +236,7 @@ namespace Rank_Tracker
             this.webMain.Name = "webMain";
             this.webMain.Size = new System.Drawing.Size(780, 292);
             this.webMain.TabIndex = 0;
-            this.webMain.Navigated += new System.Windows.Forms.WebBrowserNavigatedEventHandler(this.webBrowser1_Navigated);
+            this.webMain.Navigated += new System.Windows.Forms.WebBrowserNavigatedEventHandler(this.webMain_Navigated);
             this.webMain.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.webMain_Navigating);
             // 
             // tabRank
@@ -853,7 +853,7 @@ namespace Rank_Tracker
             this.Name = "FrmMain";
             this.Text = "Google Places Pack Finder Version 3.0.0";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmMain_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FrmMain_Load);
             this.tabContainer.ResumeLayout(false);
             this.tabBrowser.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);

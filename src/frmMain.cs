@@ -709,7 +709,7 @@ namespace Rank_Tracker
         /// Loads the country list, opens the first domain and loads both side panels. Any failure
         /// is reported once, and the remaining steps are skipped.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void FrmMain_Load(object sender, EventArgs e)
         {
             try
             {
@@ -741,7 +741,7 @@ namespace Rank_Tracker
             }
         }
 
-        private void webBrowser1_Navigated(object sender, WebBrowserNavigatedEventArgs e)
+        private void webMain_Navigated(object sender, WebBrowserNavigatedEventArgs e)
         {
             try
             {
@@ -783,7 +783,7 @@ namespace Rank_Tracker
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnGo_Click(object sender, EventArgs e)
         {
             try
             {
