@@ -11,7 +11,7 @@ namespace Rank_Tracker
 {
     public partial class FrmMain : Form
     {
-        private string[] addBoxUrls = new string[] { "http://www.melmeza.com/packfindersoft/adv-browsertab.htm", "http://www.melmeza.com/packfindersoft/adv-packfindertab.htm" };
+        private string[] adBoxUrls = new string[] { "http://www.melmeza.com/packfindersoft/adv-browsertab.htm", "http://www.melmeza.com/packfindersoft/adv-packfindertab.htm" };
         List<GridStructure> grdList = new List<GridStructure>();
 
 
@@ -152,9 +152,9 @@ namespace Rank_Tracker
             count = 0;
 
             List<string> keyWrds = new List<string>();
-            foreach (object drv in lstKeywrds.Items)
+            foreach (object item in lstKeywrds.Items)
             {
-                keyWrds.Add(drv.ToString());
+                keyWrds.Add(item.ToString());
             }
 
             // The estimate allows courtesyDelay plus one second per keyword. With 15 keywords and
@@ -267,55 +267,55 @@ namespace Rank_Tracker
         /// </summary>
         private void LoadUrls()
         {
-            List<Country> cltc = new List<Country>();
-            cltc.Add(new Country("Australia", "http://www.google.com.au/"));
-            cltc.Add(new Country("Ireland", "http://www.google.ie/"));
-            cltc.Add(new Country("India", "http://www.google.co.in/"));
-            cltc.Add(new Country("United States", "http://www.google.com/ncr"));
-            cltc.Add(new Country("United Kingdom", "http://www.google.co.uk/"));
-            cltc.Add(new Country("Spain", "http://www.google.es/"));
-            cltc.Add(new Country("Canada", "http://www.google.ca/"));
-            cltc.Add(new Country("New Zealand", "http://www.google.co.nz/"));
-            cltc.Add(new Country("France", "http://www.google.fr/"));
-            cltc.Add(new Country("Netherlands", "http://www.google.nl/"));
-            cltc.Add(new Country("Hong Kong", "http://www.google.com.hk/"));
-            cltc.Add(new Country("Thailand", "http://www.google.co.th/"));
-            cltc.Add(new Country("Malaysia", "http://www.google.com.my/"));
-            cltc.Add(new Country("Philippines", "http://www.google.com.ph/"));
-            cltc.Add(new Country("Germany", "http://www.google.de/"));
-            cltc.Add(new Country("South Africa", "http://www.google.co.za/"));
-            cltc.Add(new Country("Indonesia", "http://www.google.co.id/"));
-            cltc.Add(new Country("Pakistan", "http://www.google.com.pk/"));
-            cltc.Add(new Country("Finland", "http://www.google.fi/"));
-            cltc.Add(new Country("Norway", "http://www.google.no/"));
-            cltc.Add(new Country("United Arab Emirates", "http://www.google.ae/"));
-            cltc.Add(new Country("Romania", "http://www.google.ro/"));
-            cltc.Add(new Country("Brazil", "http://www.google.com.br/"));
-            cltc.Add(new Country("Italy", "http://www.google.it/"));
-            cltc.Add(new Country("Vietnam", "http://www.google.com.vn/"));
-            cltc.Add(new Country("Turkey", "http://www.google.com.tr/"));
-            cltc.Add(new Country("Morocco", "http://www.google.co.ma/"));
-            cltc.Add(new Country("Bosnia and Herzegovina", "http://www.google.ba/"));
-            cltc.Add(new Country("Algeria", "http://www.google.dz/"));
-            cltc.Add(new Country("Bolivia", "http://www.google.com.bo/"));
-            cltc.Add(new Country("Nicaragua", "http://www.google.com.ni/"));
-            cltc.Add(new Country("Peru", "http://www.google.com.pe/"));
-            cltc.Add(new Country("Singapore", "http://www.google.com.sg/"));
-            cltc.Add(new Country("Chile", "http://www.google.cl/"));
-            cltc.Add(new Country("Ukraine", "http://www.google.com.ua/"));
-            cltc.Add(new Country("Saudi Arabia", "http://www.google.com.sa/"));
-            cltc.Add(new Country("Latvia", "http://www.google.lv/"));
-            cltc.Add(new Country("Jamaica", "http://www.google.com.jm/"));
-            cltc.Add(new Country("Lithuania", "http://www.google.lt/"));
-            cltc.Add(new Country("Portugal", "http://www.google.pt/"));
-            cltc.Add(new Country("Sweden", "http://www.google.se/"));
-            cltc.Add(new Country("Denmark", "http://www.google.dk/"));
-            cltc.Add(new Country("Belgium", "http://www.google.be/"));
-            cltc.Add(new Country("Poland", "http://www.google.pl/"));
+            List<Country> countries = new List<Country>();
+            countries.Add(new Country("Australia", "http://www.google.com.au/"));
+            countries.Add(new Country("Ireland", "http://www.google.ie/"));
+            countries.Add(new Country("India", "http://www.google.co.in/"));
+            countries.Add(new Country("United States", "http://www.google.com/ncr"));
+            countries.Add(new Country("United Kingdom", "http://www.google.co.uk/"));
+            countries.Add(new Country("Spain", "http://www.google.es/"));
+            countries.Add(new Country("Canada", "http://www.google.ca/"));
+            countries.Add(new Country("New Zealand", "http://www.google.co.nz/"));
+            countries.Add(new Country("France", "http://www.google.fr/"));
+            countries.Add(new Country("Netherlands", "http://www.google.nl/"));
+            countries.Add(new Country("Hong Kong", "http://www.google.com.hk/"));
+            countries.Add(new Country("Thailand", "http://www.google.co.th/"));
+            countries.Add(new Country("Malaysia", "http://www.google.com.my/"));
+            countries.Add(new Country("Philippines", "http://www.google.com.ph/"));
+            countries.Add(new Country("Germany", "http://www.google.de/"));
+            countries.Add(new Country("South Africa", "http://www.google.co.za/"));
+            countries.Add(new Country("Indonesia", "http://www.google.co.id/"));
+            countries.Add(new Country("Pakistan", "http://www.google.com.pk/"));
+            countries.Add(new Country("Finland", "http://www.google.fi/"));
+            countries.Add(new Country("Norway", "http://www.google.no/"));
+            countries.Add(new Country("United Arab Emirates", "http://www.google.ae/"));
+            countries.Add(new Country("Romania", "http://www.google.ro/"));
+            countries.Add(new Country("Brazil", "http://www.google.com.br/"));
+            countries.Add(new Country("Italy", "http://www.google.it/"));
+            countries.Add(new Country("Vietnam", "http://www.google.com.vn/"));
+            countries.Add(new Country("Turkey", "http://www.google.com.tr/"));
+            countries.Add(new Country("Morocco", "http://www.google.co.ma/"));
+            countries.Add(new Country("Bosnia and Herzegovina", "http://www.google.ba/"));
+            countries.Add(new Country("Algeria", "http://www.google.dz/"));
+            countries.Add(new Country("Bolivia", "http://www.google.com.bo/"));
+            countries.Add(new Country("Nicaragua", "http://www.google.com.ni/"));
+            countries.Add(new Country("Peru", "http://www.google.com.pe/"));
+            countries.Add(new Country("Singapore", "http://www.google.com.sg/"));
+            countries.Add(new Country("Chile", "http://www.google.cl/"));
+            countries.Add(new Country("Ukraine", "http://www.google.com.ua/"));
+            countries.Add(new Country("Saudi Arabia", "http://www.google.com.sa/"));
+            countries.Add(new Country("Latvia", "http://www.google.lv/"));
+            countries.Add(new Country("Jamaica", "http://www.google.com.jm/"));
+            countries.Add(new Country("Lithuania", "http://www.google.lt/"));
+            countries.Add(new Country("Portugal", "http://www.google.pt/"));
+            countries.Add(new Country("Sweden", "http://www.google.se/"));
+            countries.Add(new Country("Denmark", "http://www.google.dk/"));
+            countries.Add(new Country("Belgium", "http://www.google.be/"));
+            countries.Add(new Country("Poland", "http://www.google.pl/"));
 
             cmbSites.DisplayMember = "NameUrl";
             cmbSites.ValueMember = "Url";
-            cmbSites.DataSource = cltc;
+            cmbSites.DataSource = countries;
         }
 
         
@@ -728,8 +728,8 @@ namespace Rank_Tracker
             {
                 browsUrl("google.com");
             }
-            webAdBx.Url=new Uri(addBoxUrls[0]);
-            webAdBx1.Url = new Uri(addBoxUrls[1]);
+            webAdBx.Url=new Uri(adBoxUrls[0]);
+            webAdBx1.Url = new Uri(adBoxUrls[1]);
             // The checkbox shows the inverse of the stored "show again" flag, and setting it
             // raises chkWarning_CheckedChanged, which writes the same value back.
             chkWarning.Checked = !WarningSettings.IsShowAgain();

@@ -143,17 +143,17 @@ namespace Rank_Tracker
             foreach (string strpack in imgPackers)
             {
                 int index = 0;
-                int level = 0;
+                int start = 0;
 
                 while (true)
                 {
                     // A match at position 0 fails the "> 0" test and ends the search for that
-                    // image. Moving level past each match counts non-overlapping occurrences only.
-                    index = content.ToLower().IndexOf(strpack.ToLower(), level);
+                    // image. Moving start past each match counts non-overlapping occurrences only.
+                    index = content.ToLower().IndexOf(strpack.ToLower(), start);
                     if (index > 0)
                     {
                         Total_Img++;
-                        level = index + strpack.Length;
+                        start = index + strpack.Length;
                     }
                     else break;
                 }
