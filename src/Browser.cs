@@ -85,7 +85,7 @@ namespace Rank_Tracker
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, ex.TargetSite + ""+ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(ex.Message, ex.TargetSite + ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             } 
         }
 
@@ -105,7 +105,7 @@ namespace Rank_Tracker
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, ex.TargetSite + ""+ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(ex.Message, ex.TargetSite + ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             } 
         }
         

@@ -30,10 +30,9 @@ namespace Rank_Tracker
         {
             get
             {                
-                string name_url="";
                 // Drops the last character and then the first 11, so the URL needs at least 12
                 // characters; for a 30-character URL this keeps characters 11 through 28.
-                name_url=name+"   ( " + url.Remove(url.Length-1).Remove(0,11)+" )";
+                string name_url=name+"   ( " + url.Remove(url.Length-1).Remove(0,11)+" )";
                 if (name_url.Contains("/nc "))
                     name_url = name_url.Replace("/nc", "");
                     

@@ -97,12 +97,10 @@ namespace Rank_Tracker
         /// </summary>
         private decimal getRandomNumber()
         {
-            decimal val=0;
-
             // A new Random is created on every call and seeded from the clock, so calls made close
             // together can return the same value.
             Random d = new Random();
-            val = (Convert.ToDecimal(d.NextDouble()));
+            decimal val = Convert.ToDecimal(d.NextDouble());
             val = val * 2;
             val--;
             
@@ -159,7 +157,7 @@ namespace Rank_Tracker
 
             // The estimate allows courtesyDelay plus one second per keyword. With 15 keywords and
             // courtesyDelay = 1 the estimate is 15 * 2 = 30 seconds.
-            int seconds = keyWrds.Count * Convert.ToInt32(courtesyDelay + 1);
+            int seconds = keyWrds.Count * (courtesyDelay + 1);
             timeEstimated = new TimeSpan(0, 0, seconds);
 
             // The busy panel and timer start before any browser is scheduled, so elapsed time
@@ -207,12 +205,11 @@ namespace Rank_Tracker
         /// </summary>
         private void browsUrl(string address)
         {
-            string sUrl=address;
-            if (!sUrl.ToLower().StartsWith("http://"))
+            if (!address.ToLower().StartsWith("http://"))
             {
-                sUrl = "http://" + sUrl;
+                address = "http://" + address;
             }
-            url = new Uri(sUrl);
+            url = new Uri(address);
             webMain.Url = url;
         }
         /// <summary>
@@ -470,8 +467,7 @@ namespace Rank_Tracker
                 // The file is only closed when every write succeeds; an exception skips Close and
                 // leaves the handle to the finaliser.
                 StreamWriter sw = new StreamWriter(path);
-                sw.WriteLine("Keyword,"
-                                 + "Map Count");
+                sw.WriteLine("Keyword,Map Count");
                 for (int i = 0; i < grdList.Count; i++)
                 {
                     sw.WriteLine(grdList[i].Keyword + "," + grdList[i].Pack);

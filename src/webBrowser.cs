@@ -21,7 +21,7 @@ namespace Rank_Tracker
         string url = "";
         string cid = "";
         int RecodPerPage = 0;
-        object browser=null;
+        WebBrowser browser=null;
         Timer timer=null;
 
         bool working = false;
@@ -29,7 +29,7 @@ namespace Rank_Tracker
         public webBrowser(bool isRank, int pageNum, string keyword, decimal delay, string url, string CID, int RecodPerPage)
         {
             cid = CID;
-            this.delay = Convert.ToDecimal(delay);
+            this.delay = delay;
             this.pageNum = pageNum;
             this.keyword = keyword;
             this.url = url;
@@ -61,14 +61,8 @@ namespace Rank_Tracker
         {
             if (browser != null)
             {
-                WebBrowser br = browser as WebBrowser;
-                                
-                br.Stop();
-                br.Stop();
-                br.Stop();
-                br.Stop();
-                br.Dispose();
-                br = null;
+                browser.Stop();
+                browser.Dispose();
                 browser = null;
                 working = false;
             }
@@ -92,7 +86,7 @@ namespace Rank_Tracker
                 // disposed and working is cleared.
                 if (el != null)
                 {
-                    contents = (el == null) ? "" : el.InnerHtml.ToLower();
+                    contents = el.InnerHtml.ToLower();
                     ContentsReceived(this, new EventArgs());
                 }
                 br.Dispose();
@@ -100,7 +94,7 @@ namespace Rank_Tracker
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, ex.TargetSite + ""+ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(ex.Message, ex.TargetSite + ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             } 
         }
 
