@@ -69,12 +69,12 @@ namespace Rank_Tracker
         /// </summary>
         public void PackBrowser(int pageNum, string keyword, decimal delay, string url, string CID, int RecodPerPage)
         {
-            bool isLastPage = false;            
+            bool isRank = false;            
 
             // Each call replaces the earlier browser, which is stopped first.
             if (packBrowser != null)
                 StopAll();
-            packBrowser = new webBrowser(isLastPage, pageNum, keyword, delay, url, CID, RecodPerPage);
+            packBrowser = new webBrowser(isRank, pageNum, keyword, delay, url, CID, RecodPerPage);
             packBrowser.ContentsReceived += new webBrowser.DocumentEvents(packBrowser_ContentsReceived);            
         }
 

@@ -73,11 +73,11 @@ namespace Rank_Tracker
         /// </summary>
         private bool ShowMessage()
         {
-            bool isShow=!WarningSettings.IsShowAgain();
-            if (!isShow)
+            bool proceed=!WarningSettings.IsShowAgain();
+            if (!proceed)
             {
-                isShow = MessageBox.Show("Please ensure that you have correctly setup the Google domain and location settings before proceeding. The Pack results will be incorrect and inaccurate if you proceed without completing Google Settings correctly.\n\nDo you want to Proceed?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes;
-                if (isShow)
+                proceed = MessageBox.Show("Please ensure that you have correctly setup the Google domain and location settings before proceeding. The Pack results will be incorrect and inaccurate if you proceed without completing Google Settings correctly.\n\nDo you want to Proceed?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes;
+                if (proceed)
                 {
                     return true;
                 }

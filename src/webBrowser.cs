@@ -50,7 +50,7 @@ namespace Rank_Tracker
             timer.Enabled = false;
 
             working = true;
-            System.Windows.Forms.WebBrowser br = new WebBrowser();
+            WebBrowser br = new WebBrowser();
             br.ScriptErrorsSuppressed = true;
             br.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(br_DocumentCompleted);
             br.Url = new Uri(Url);
